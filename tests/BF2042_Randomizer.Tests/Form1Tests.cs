@@ -21,8 +21,7 @@ namespace BF2042_Randomizer.Tests
         public void Randomize_picks_only_ticked_weapons_and_clears_the_options_labels()
         {
             var form = new Form1();
-            foreach (var name in new[] { "checkBoxArM5", "checkBoxSmgP90", "checkBoxSniperDXR", "checkBoxSecondaryG57" })
-                Ui.Box(form, name).Checked = true;
+            Ui.Tick(form, "checkBoxArM5", "checkBoxSmgP90", "checkBoxSniperDXR", "checkBoxSecondaryG57");
             Ui.Label(form, "labelSpecialist").Text = "old";
             Ui.Label(form, "labelGadget").Text = "old";
 
@@ -40,8 +39,7 @@ namespace BF2042_Randomizer.Tests
         public void Randomize_gives_the_specialist_and_a_gadget_of_its_class()
         {
             var form = new Form1();
-            foreach (var name in new[] { "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxOptionSpecialist", "checkBoxGadgetOption", "checkBoxSpecialistRao" })
-                Ui.Box(form, name).Checked = true;
+            Ui.Tick(form, "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxOptionSpecialist", "checkBoxGadgetOption", "checkBoxSpecialistRao");
 
             Ui.Click(form, "buttonRando_Click");
             Assert.Equal("Rao", Ui.Label(form, "labelSpecialist").Text);
@@ -58,8 +56,7 @@ namespace BF2042_Randomizer.Tests
         public void Every_specialist_finds_gadgets_of_its_class()
         {
             var form = new Form1();
-            foreach (var name in new[] { "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxOptionSpecialist", "checkBoxGadgetOption" })
-                Ui.Box(form, name).Checked = true;
+            Ui.Tick(form, "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxOptionSpecialist", "checkBoxGadgetOption");
 
             foreach (var specialist in form.Specialists)
             {
@@ -86,8 +83,7 @@ namespace BF2042_Randomizer.Tests
             SavedFile.userdoc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
             var form = new Form1();
             var saved = new[] { "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxSpecialistLis", "checkBoxGadgetOption" };
-            foreach (var name in saved)
-                Ui.Box(form, name).Checked = true;
+            Ui.Tick(form, saved);
 
             Ui.Click(form, "ButtonSave_Click");
             Ui.Click(form, "ButtonCheck_Click");
@@ -105,9 +101,17 @@ namespace BF2042_Randomizer.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        public static CustomCheckBox Box(Form1 form, string name) => (CustomCheckBox)typeof(Form1).GetField(name, Private).GetValue(form);
+        static T Field<T>(Form1 form, string name) => (T)typeof(Form1).GetField(name, Private).GetValue(form);
 
-        public static Label Label(Form1 form, string name) => (Label)typeof(Form1).GetField(name, Private).GetValue(form);
+        public static CustomCheckBox Box(Form1 form, string name) => Field<CustomCheckBox>(form, name);
+
+        public static Label Label(Form1 form, string name) => Field<Label>(form, name);
+
+        public static void Tick(Form1 form, params string[] names)
+        {
+            foreach (var name in names)
+                Box(form, name).Checked = true;
+        }
 
         public static void Click(Form1 form, string handler) => typeof(Form1).GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
 
