@@ -290,7 +290,15 @@ namespace BF2042_Randomizer
         /// </summary>
         private void Load()
         {
-            SavedFile sf = SavedFile.load();
+            SavedFile sf;
+            // Before the first save there is no settings file to open: the boxes stay as they are.
+            try { sf = SavedFile.load(); }
+
+            catch (System.IO.IOException)
+            {
+                MessageBox.Show("No saved settings were found. Please save your settings first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Everything is cleared first, so a box that is absent from the file or saved as false
             // ends up unchecked. It does not keep its current state.
             UncheckAll();
@@ -457,8 +465,8 @@ namespace BF2042_Randomizer
             if (!checkBoxOptionSpecialist.Checked)
                 labelSpecialist.Text = "N/A";
 
-            // No Gadget choosed if the option is not checked
-            if (!checkBoxGadgetOption.Checked)
+            // No Gadget choosed if the option is not checked or no specialist was picked this run
+            if (!checkBoxGadgetOption.Checked || checked_specialist == "")
                 labelGadget.Text = "N/A";
 
             // Random the adget

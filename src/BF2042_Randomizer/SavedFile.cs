@@ -46,10 +46,11 @@ namespace BF2042_Randomizer
             Directory.CreateDirectory(userdoc);
             // FileMode.Create truncates any existing settings file, so each save fully replaces
             // the previous one.
-            var stream = new FileStream(p, FileMode.Create);
-            bf.WriteObject(stream, s);
-            stream.Flush();
-            stream.Close();
+            using (var stream = new FileStream(p, FileMode.Create))
+            {
+                bf.WriteObject(stream, s);
+                stream.Flush();
+            }
         }
         public static SavedFile load() {
             string p = Path.Combine(userdoc, "settings.dat");
@@ -57,11 +58,12 @@ namespace BF2042_Randomizer
             var bf = new DataContractSerializer(typeof(SavedFile));
             // FileMode.Open throws if no settings file exists yet, so callers must handle a first
             // run before any save.
-            var stream = new FileStream(p, FileMode.Open);
-            // DataContractSerializer skips constructors, so members absent from the stored file
-            // stay null rather than empty lists.
-            r = (SavedFile)bf.ReadObject(stream);
-            stream.Close();
+            using (var stream = new FileStream(p, FileMode.Open))
+            {
+                // DataContractSerializer skips constructors, so members absent from the stored file
+                // stay null rather than empty lists.
+                r = (SavedFile)bf.ReadObject(stream);
+            }
             return r;
         }
     }

@@ -50,6 +50,10 @@ namespace BF2042_Randomizer.Tests
             Ui.Click(form, "buttonRando_Click");
             Assert.Equal("Lis", Ui.Label(form, "labelSpecialist").Text);
             Assert.Contains(Ui.Label(form, "labelGadget").Text, new[] { "Anti-Tank Mine", "C5 Explosive", "EOD BOT" });
+
+            Ui.Box(form, "checkBoxOptionSpecialist").Checked = false;
+            Ui.Click(form, "buttonRando_Click");
+            Assert.Equal("N/A", Ui.Label(form, "labelGadget").Text);
         }
 
         [Fact]
@@ -78,12 +82,15 @@ namespace BF2042_Randomizer.Tests
         }
 
         [Fact]
-        public void Load_restores_exactly_what_save_wrote()
+        public void Load_restores_exactly_what_save_wrote_even_after_a_corrupt_file()
         {
             SavedFile.userdoc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
             var form = new Form1();
             var saved = new[] { "checkBoxArM5", "checkBoxSecondaryG57", "checkBoxSpecialistLis", "checkBoxGadgetOption" };
             Ui.Tick(form, saved);
+            System.IO.Directory.CreateDirectory(SavedFile.userdoc);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(SavedFile.userdoc, "settings.dat"), "not settings");
+            Assert.ThrowsAny<Exception>(() => Ui.Click(form, "ButtonLoad_Click"));
 
             Ui.Click(form, "ButtonSave_Click");
             Ui.Click(form, "ButtonCheck_Click");
