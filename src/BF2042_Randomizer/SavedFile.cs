@@ -40,7 +40,7 @@ namespace BF2042_Randomizer
         public static string userdoc { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Battlefield 2042 Randomizer");
         public static void save(SavedFile s) {
             string p = Path.Combine(userdoc, "settings.dat");
-            var bf = new DataContractSerializer(typeof(SavedFile));
+            var serializer = new DataContractSerializer(typeof(SavedFile));
             // Creating the folder first lets the file open below succeed on first run; it does
             // nothing if the folder exists.
             Directory.CreateDirectory(userdoc);
@@ -48,23 +48,21 @@ namespace BF2042_Randomizer
             // the previous one.
             using (var stream = new FileStream(p, FileMode.Create))
             {
-                bf.WriteObject(stream, s);
+                serializer.WriteObject(stream, s);
                 stream.Flush();
             }
         }
         public static SavedFile load() {
             string p = Path.Combine(userdoc, "settings.dat");
-            SavedFile r = null;
-            var bf = new DataContractSerializer(typeof(SavedFile));
+            var serializer = new DataContractSerializer(typeof(SavedFile));
             // FileMode.Open throws if no settings file exists yet, so callers must handle a first
             // run before any save.
             using (var stream = new FileStream(p, FileMode.Open))
             {
                 // DataContractSerializer skips constructors, so members absent from the stored file
                 // stay null rather than empty lists.
-                r = (SavedFile)bf.ReadObject(stream);
+                return (SavedFile)serializer.ReadObject(stream);
             }
-            return r;
         }
     }
 }
